@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace MDB2
@@ -38,12 +39,12 @@ namespace MDB2
             try
             {
                 // Any load failure falls back to blank.jpg. If that file is missing too, the
-                // exception leaves this method.
-                BackgroundImage = Image.FromFile(Application.StartupPath + "\\Data\\Images\\" + id + ".jpg");
+                // exception leaves this method. Path.Combine gives the separator of this system.
+                BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "Data", "Images", id + ".jpg"));
             }
             catch (Exception)
             {    
-                BackgroundImage = Image.FromFile(Application.StartupPath + "\\Data\\Images\\blank.jpg");
+                BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "Data", "Images", "blank.jpg"));
             } 
         }
 

@@ -224,7 +224,11 @@ namespace MDB2
             }
 
             // load given file
-            if (vkCurDoc != "") loadCurrentDeckStd();                   //if the fileToOpen was sent, open this file
+            if (vkCurDoc != "")                                         //if the fileToOpen was sent, open this file
+            {
+                loadCurrentDeckStd();
+                deckWasChanged = false;
+            }
         }
 
         /// <summary>
@@ -235,9 +239,9 @@ namespace MDB2
         private void Anführer_SelectedIndexChanged(object sender, EventArgs e)
         {
             deckWasChanged = true;
-            // Every leader gives 30 cards and 10 moons, matching the exported leader texts.
-            myDeckStats.kartenBonusLeader = 30;
-            myDeckStats.mondeBonusLeader = 10;
+            // Every leader gives 30 cards and 10 moons, matching the exported leader texts; no leader gives none.
+            myDeckStats.kartenBonusLeader = Anführer.SelectedIndex == -1 ? 0 : 30;
+            myDeckStats.mondeBonusLeader = Anführer.SelectedIndex == -1 ? 0 : 10;
             // set the player's nation corresponding to the selected leader
             if (Anführer.SelectedIndex == 0)
                 myDeckStats.spielersVolk = "Aqua";
@@ -450,9 +454,9 @@ namespace MDB2
             // update deckStats label
             if (myDeckStats.anzahlKartenImDeck > 0)
             {
-                // Type shares are relative to the allowed card count, not to the cards actually in
-                // the deck. Example: 12 characters with 35 allowed gives 34.3%.
-                int mySum = myDeckStats.kartenBonusLeader + myDeckStats.kartenBonusInquisitor;
+                // Type shares are relative to the cards in the deck. Example: 12 characters in a
+                // deck of 35 cards gives 34.3%.
+                int mySum = myDeckStats.anzahlKartenImDeck;
                 float fc = ((float)myDeckStats.ccCharakter / (float)mySum * 100);
                 float fu = ((float)myDeckStats.ccUnterstützung / (float)mySum * 100);
                 float fv = ((float)myDeckStats.ccVerstärkung / (float)mySum * 100);
@@ -877,17 +881,13 @@ namespace MDB2
         {
             // open saveFileDialog
             saveFileDialogStd.InitialDirectory = myUserSettings.bmdPath;
-            saveFileDialogStd.ShowDialog();
-            // The file name is empty when nothing has been chosen in the dialog. Only then is
-            // saving skipped.
-            vkCurDoc = saveFileDialogStd.FileName;
-            // save file if user didn't cancel
-            if (vkCurDoc != "")
+            // save file if user didn't cancel; after Cancel the dialog still holds the last file
+            // name, so only its result tells.
+            if (saveFileDialogStd.ShowDialog() == DialogResult.OK)
             {
-                string buffer = saveFileDialogStd.FileName;
+                vkCurDoc = saveFileDialogStd.FileName;
                 // The folder part is kept as the start folder for the next dialog.
-                buffer = buffer.Substring(0, buffer.LastIndexOf('\\'));
-                myUserSettings.bmdPath = buffer;
+                myUserSettings.bmdPath = Path.GetDirectoryName(vkCurDoc);
 
                 saveCurrentDeckStd();
                 deckWasChanged = false;
@@ -1056,14 +1056,11 @@ namespace MDB2
             {
                 // ask for saveFile
                 openFileDialogStd.InitialDirectory = myUserSettings.bmdPath;
-                openFileDialogStd.ShowDialog();
-                // open given file
-                if (openFileDialogStd.FileName != "")
+                // open given file if user didn't cancel
+                if (openFileDialogStd.ShowDialog() == DialogResult.OK)
                 {
                     vkCurDoc = openFileDialogStd.FileName;
-                    string buffer = openFileDialogStd.FileName;
-                    buffer = buffer.Substring(0, buffer.LastIndexOf('\\'));
-                    myUserSettings.bmdPath = buffer;
+                    myUserSettings.bmdPath = Path.GetDirectoryName(vkCurDoc);
 
                     // The deck and both combo boxes are reset before loading, so the leader and
                     // inquisitor from the file start from an empty selection.
@@ -1122,6 +1119,8 @@ namespace MDB2
             FileStream fs = new FileStream(fname, FileMode.Open);
             StreamReader sr = new StreamReader(fs);
 
+            // clear deckStats to have a good entrance for adding all imported cards
+            myDeckStats.clear();
             string lineRead;
             while (true)
             {
@@ -1319,14 +1318,11 @@ namespace MDB2
             {
                 // ask for saveFile
                 openFileDialogCT.InitialDirectory = myUserSettings.ctPath;
-                openFileDialogCT.ShowDialog();
-                // open given file
-                if (openFileDialogCT.FileName != "")
+                // open given file if user didn't cancel
+                if (openFileDialogCT.ShowDialog() == DialogResult.OK)
                 {
                     // crop filename to path for saving it to userSettings
-                    string buffer = openFileDialogCT.FileName;
-                    buffer = buffer.Substring(0, buffer.LastIndexOf('\\'));
-                    myUserSettings.ctPath = buffer;
+                    myUserSettings.ctPath = Path.GetDirectoryName(openFileDialogCT.FileName);
 
                     // The combo boxes are reset first, so a file without a leader or inquisitor
                     // line leaves them empty.
@@ -1344,6 +1340,8 @@ namespace MDB2
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
+                // each card's counts leave with it; leader and inquisitor and their limits stay
+                while (deckList.Items.Count > 0) RemoveCardFromDeck(deckList.Items[0]);
                 clearDeck();
                 updateDeckInfoTable();
             }
@@ -1371,14 +1369,11 @@ namespace MDB2
         {
             // ask for saveFile
             saveFileDialogCT.InitialDirectory = myUserSettings.ctPath;
-            saveFileDialogCT.ShowDialog();
             // save file if user didn't cancel
-            if (saveFileDialogCT.FileName != "")
+            if (saveFileDialogCT.ShowDialog() == DialogResult.OK)
             {
                 // crop filename to path for saving it to userSettings
-                string buffer = saveFileDialogCT.FileName;
-                buffer = buffer.Substring(0, buffer.LastIndexOf('\\'));
-                myUserSettings.ctPath = buffer;
+                myUserSettings.ctPath = Path.GetDirectoryName(saveFileDialogCT.FileName);
                 // save decklist to cardtable directory
                 saveCardtableDeck(saveFileDialogCT.FileName);
             }
@@ -1427,7 +1422,7 @@ namespace MDB2
         private void hilfeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // get help filename
-            String exePath = Application.StartupPath + "\\Data\\Hilfe.html";
+            String exePath = Path.Combine(Application.StartupPath, "Data", "Hilfe.html");
             // let windows open the file with the default application
             Process.Start(exePath);
         }
@@ -1498,7 +1493,7 @@ namespace MDB2
         private void blueMoonSpielregelnPDFToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // get pdf filename
-            String exePath = Application.StartupPath + "\\Data\\SpielregelnNormal.pdf";
+            String exePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnNormal.pdf");
             // let windows open the file with the default application
             Process.Start(exePath);
         }
@@ -1506,7 +1501,7 @@ namespace MDB2
         private void bukaInvasionSpielregelnPDFToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // get pdf filename
-            String exePath = Application.StartupPath + "\\Data\\SpielregelnBuka.pdf";
+            String exePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnBuka.pdf");
             // let windows open the file with the default application
             Process.Start(exePath);
         }
@@ -1514,7 +1509,7 @@ namespace MDB2
         private void kartenFAQPDFToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // get pdf filename
-            String exePath = Application.StartupPath + "\\Data\\KartenFAQ.pdf";
+            String exePath = Path.Combine(Application.StartupPath, "Data", "KartenFAQ.pdf");
             // let windows open the file with the default application
             Process.Start(exePath);
         }

@@ -75,7 +75,10 @@ namespace MDB2
             cardList.Groups.Add(treffer);
             cardList.Groups.Add(übrige);
             int anzahl = 0;
-            foreach (ListViewItem lvi in cardList.Items)
+            // Mono sortiert die Liste neu, sobald eine Karte ihre Gruppe bekommt: darum über eine Kopie
+            ListViewItem[] karten = new ListViewItem[cardList.Items.Count];
+            cardList.Items.CopyTo(karten, 0);
+            foreach (ListViewItem lvi in karten)
             {
                 if (passt(lvi)) { lvi.Group = treffer; anzahl++; }
                 else lvi.Group = übrige;

@@ -1393,7 +1393,7 @@ namespace MDB2
 
         private void deckList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Delete" || e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Return)
             {
                 int cnt = deckList.SelectedItems.Count;
                 // The selection count is taken first, because each removal shrinks SelectedItems.
@@ -1451,7 +1451,7 @@ namespace MDB2
 
         private void cardList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Delete" || e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Return)
             {
                 // Cards already in the deck are skipped, so pressing Enter on a mixed selection
                 // adds only the free ones.
@@ -1765,7 +1765,10 @@ namespace MDB2
         {
             lv.SuspendLayout();
             lv.BeginUpdate();
-            foreach (ListViewItem lvi in lv.Items)
+            // Mono sorts the list again when an item's group is set, so the items are walked in a copy.
+            ListViewItem[] items = new ListViewItem[lv.Items.Count];
+            lv.Items.CopyTo(items, 0);
+            foreach (ListViewItem lvi in items)
             {
                 setItemsGroup(lvi, lv);
             }

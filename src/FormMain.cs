@@ -1429,9 +1429,9 @@ namespace MDB2
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Confirmation is asked only for a changed, non-empty deck. Answering No cancels
-            // closing, and the settings are not saved.
-            if (deckList.Items.Count > 0 && deckWasChanged)
+            // Confirmation is asked only for a changed, non-empty deck, and not again when
+            // "Beenden" has asked already. Answering No cancels closing, and the settings are not saved.
+            if (deckList.Items.Count > 0 && deckWasChanged && e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 DialogResult result = MessageBox.Show("Willst du den DeckDesigner wirklich verlassen?", "Deck Creator verlassen?",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -1444,9 +1444,9 @@ namespace MDB2
             // set usersettings before quit
             setNewUserSettings();
             myUserSettings.saveSettings();
-            // quit application
+            // closing the main form quits the application; Application.Exit here would raise
+            // this event again under Mono
             deckList.Items.Clear();
-            Application.Exit();
         }
 
         private void cardList_KeyDown(object sender, KeyEventArgs e)

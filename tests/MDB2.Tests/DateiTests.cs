@@ -179,6 +179,8 @@ namespace MDB2.Tests
 
             Assert.Single(Hilfen.mitAntwort(DialogResult.Yes, () => Hilfen.klick(form, "beendenToolStripMenuItem")));
             Assert.False(form.Visible);
+            // Application.Exit lässt dem Thread eine Quit-Nachricht; die nächste modale Schleife verbraucht sie
+            Hilfen.mitAntwort(DialogResult.OK, () => MessageBox.Show(""));
             string einstellungen = File.ReadAllText(Path.Combine(Hilfen.DatenOrdner, "Settings.ini"));
             Assert.Contains("CardList_ColumnWidths 50 123 ", einstellungen);
             Assert.Contains("showCardImage False", einstellungen);

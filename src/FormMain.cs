@@ -122,7 +122,7 @@ namespace MDB2
                 //added for picture filenames from database
                 stringArray[12] = reader.GetString(9);
 
-                ListViewItem lvi = new ListViewItem(stringArray);
+                ListViewItem lvi = new Vorratskarte(stringArray);
                 cardList.Items.Add(lvi);
                 vkKartenGeladen++;
             }

@@ -1424,7 +1424,7 @@ namespace MDB2
             // get help filename
             String exePath = Path.Combine(Application.StartupPath, "Data", "Hilfe.html");
             // let windows open the file with the default application
-            Process.Start(exePath);
+            desktopÖffnen(exePath);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -1495,7 +1495,7 @@ namespace MDB2
             // get pdf filename
             String exePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnNormal.pdf");
             // let windows open the file with the default application
-            Process.Start(exePath);
+            desktopÖffnen(exePath);
         }
 
         private void bukaInvasionSpielregelnPDFToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1503,7 +1503,7 @@ namespace MDB2
             // get pdf filename
             String exePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnBuka.pdf");
             // let windows open the file with the default application
-            Process.Start(exePath);
+            desktopÖffnen(exePath);
         }
 
         private void kartenFAQPDFToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1511,12 +1511,22 @@ namespace MDB2
             // get pdf filename
             String exePath = Path.Combine(Application.StartupPath, "Data", "KartenFAQ.pdf");
             // let windows open the file with the default application
-            Process.Start(exePath);
+            desktopÖffnen(exePath);
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.fanforum.example");
+            desktopÖffnen("http://www.fanforum.example");
+        }
+
+        /// <summary>
+        /// hands a file or address to the desktop. Mono's Process.Start no longer does that on Linux
+        /// ("Access denied" for files), so there xdg-open gets it.
+        /// </summary>
+        private static void desktopÖffnen(string ziel)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", "\"" + ziel + "\"");
+            else Process.Start(ziel);
         }
 
         private void cardList_MouseDown(object sender, MouseEventArgs e)

@@ -31,6 +31,8 @@ namespace MDB2.Tests
             Hilfen.doppelklick(form.cardList, "Aqua 01");
             Assert.Equal(Color.Gray, Hilfen.karte(form.cardList, "Aqua 01").ForeColor);
             Assert.Equal("Aqua 01", form.deckList.Items[0].SubItems[7].Text);
+            // die Spalten der Kopie stehen in ihrer eigenen Zeile der Deckliste
+            Assert.Equal(form.deckList.Items[0].Bounds.Y, form.deckList.Items[0].SubItems[1].Bounds.Y);
             Assert.Equal("1/ -1", Hilfen.text(form, "diKarten"));
             Assert.Equal("3 (3.00)", Hilfen.text(form, "diFeuer"));
             // ohne Anführer beziehen sich die Anteile auf die Karten im Deck

@@ -158,6 +158,35 @@ namespace MDB2.Tests
         }
 
         [Fact]
+        public void HilfeUndPdfs_GehenMitGanzemPfadAnDenDesktop()
+        {
+            // ein Öffner auf PATH, der nur aufschreibt, was er bekommt
+            string ordner = Path.Combine(Path.GetTempPath(), "mdb2-oeffner-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(ordner);
+            string protokoll = Path.Combine(ordner, "geöffnet.txt");
+            File.WriteAllText(Path.Combine(ordner, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + protokoll + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(ordner, "xdg-open")).WaitForExit();
+            string pfad = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", ordner + ":" + pfad);
+            try
+            {
+                foreach (string menü in new[] { "hilfeToolStripMenuItem", "blueMoonSpielregelnPDFToolStripMenuItem",
+                    "bukaInvasionSpielregelnPDFToolStripMenuItem", "kartenFAQPDFToolStripMenuItem" }) Hilfen.klick(form, menü);
+                for (int i = 0; i < 100 && (!File.Exists(protokoll) || File.ReadAllLines(protokoll).Length < 4); i++) Thread.Sleep(50);
+                string[] geöffnet = File.ReadAllLines(protokoll);
+                Array.Sort(geöffnet);
+                Assert.Equal(new[] { "Hilfe.html", "KartenFAQ.pdf", "SpielregelnBuka.pdf", "SpielregelnNormal.pdf" },
+                    Array.ConvertAll(geöffnet, Path.GetFileName));
+                foreach (string datei in geöffnet) Assert.True(File.Exists(datei), datei);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", pfad);
+                Directory.Delete(ordner, true);
+            }
+        }
+
+        [Fact]
         public void Info_ÖffnetUndSchließtSich()
         {
             Assert.Equal(new[] { "Über den BlueMoon (TM) DeckDesigner: BlueMoon (TM) DeckDesigner\n" },

@@ -7,7 +7,7 @@ namespace MDB2
     /// <summary>
     /// Das Deck als Text: Anführer, Inquisitor, dann eine Zeile je Karte (Modus 0: Nummer und Name, Modus 1: nur Nummer).
     /// </summary>
-    public class FormDeckLists : System.Windows.Forms.Form
+    public class FormDeckLists : Zusatzfenster
     {
         private FormMain mainForm;
         private System.Windows.Forms.TextBox textBoxDeckliste;
@@ -46,14 +46,6 @@ namespace MDB2
             if (!((RadioButton)sender).Checked) return;
             mainForm.myUserSettings.preferredDeckListMode = radioNurNummer.Checked ? 1 : 0;
             button1_Click(null, null);
-        }
-
-        // Schließen per Hand versteckt das Fenster nur
-        private void FormDeckLists_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (e.CloseReason != CloseReason.UserClosing) return;
-            e.Cancel = true;
-            Hide();
         }
 
         #region Vom Windows Form Designer generierter Code
@@ -121,7 +113,6 @@ namespace MDB2
             this.Name = "FormDeckLists";
             this.ShowInTaskbar = false;
             this.Text = "Deckliste";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDeckLists_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

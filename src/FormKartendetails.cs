@@ -6,7 +6,7 @@ namespace MDB2
     /// <summary>
     /// Zeigt die Daten der gewählten Karte, beim Anführer und Inquisitor nur deren Nummer.
     /// </summary>
-    public class FormKartendetails : System.Windows.Forms.Form
+    public class FormKartendetails : Zusatzfenster
     {
         private System.Windows.Forms.Label lblDetails;
 
@@ -20,14 +20,6 @@ namespace MDB2
         {
             lblDetails.Text = "Karte: " + id + "\n\nFraktion: " + fraktion + "\nNummer: " + nummer + "\nKartenart: " + kartenart +
                 "\nMonde: " + monde + "\nStärke Feuer: " + feuer + "\nStärke Erde: " + erde + "\nBild: " + bild;
-        }
-
-        // Schließen per Hand versteckt das Fenster nur, das Menü zeigt es wieder an
-        private void FormKartendetails_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (e.CloseReason != CloseReason.UserClosing) return;
-            e.Cancel = true;
-            Hide();
         }
 
         #region Vom Windows Form Designer generierter Code
@@ -55,7 +47,6 @@ namespace MDB2
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Kartendetails";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormKartendetails_FormClosing);
             this.ResumeLayout(false);
         }
         #endregion

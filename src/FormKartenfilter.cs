@@ -8,7 +8,7 @@ namespace MDB2
     /// Standard-Filter: für Fraktion, Kartenart, Monde, Set und Gang ein Wert aus dem Vorrat oder "alle".
     /// Die Karten bleiben in cardList (der Deck-Code sucht sie dort); der Filter teilt sie in zwei Gruppen.
     /// </summary>
-    public class FormKartenfilter : System.Windows.Forms.Form
+    public class FormKartenfilter : Zusatzfenster
     {
         private FormMain mainForm;
         private ComboBox[] auswahl;
@@ -86,14 +86,6 @@ namespace MDB2
             treffer.Header = filterText + " (" + anzahl + " Karten)";
             übrige.Header = "Übrige Karten (" + (cardList.Items.Count - anzahl) + " Karten)";
             cardList.EndUpdate();
-        }
-
-        // Schließen per Hand versteckt das Fenster nur
-        private void FormKartenfilter_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (e.CloseReason != CloseReason.UserClosing) return;
-            e.Cancel = true;
-            Hide();
         }
 
         #region Vom Windows Form Designer generierter Code
@@ -218,7 +210,6 @@ namespace MDB2
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Standard-Filter";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormKartenfilter_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

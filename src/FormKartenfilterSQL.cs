@@ -10,7 +10,7 @@ namespace MDB2
     /// SQL-Filter: eine eigene Abfrage auf die Tabelle Karten; die Karten ihrer Zeilen (Spalte 3, Nummer) bilden
     /// die erste Gruppe des Vorrats, wie beim Standard-Filter.
     /// </summary>
-    public class FormKartenfilterSQL : System.Windows.Forms.Form
+    public class FormKartenfilterSQL : Zusatzfenster
     {
         private FormMain mainForm;
         private System.Windows.Forms.TextBox textBoxSQL;
@@ -49,14 +49,6 @@ namespace MDB2
                 oleDbConnection1.Close();
             }
             FormKartenfilter.gruppiereVorrat(mainForm.cardList, "SQL-Filter", delegate(ListViewItem lvi) { return nummern.Contains(lvi.SubItems[7].Text); });
-        }
-
-        // Schließen per Hand versteckt das Fenster nur
-        private void FormKartenfilterSQL_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (e.CloseReason != CloseReason.UserClosing) return;
-            e.Cancel = true;
-            Hide();
         }
 
         #region Vom Windows Form Designer generierter Code
@@ -100,7 +92,6 @@ namespace MDB2
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "SQL-Filter";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormKartenfilterSQL_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -12,7 +12,8 @@ namespace MDB2
     {
         private FormMain mainForm;
         private ComboBox[] auswahl;
-        // Spalten der cardList in der Reihenfolge der Auswahlfelder
+        // Namen und Spalten der cardList in der Reihenfolge der Auswahlfelder
+        private string[] felder = { "Fraktion", "Kartenart", "Monde", "Set", "Gang" };
         private int[] spalten = { 0, 2, 4, 8, 6 };
         private System.Windows.Forms.Label labelFraktion;
         private System.Windows.Forms.ComboBox comboBoxFraktion;
@@ -47,7 +48,7 @@ namespace MDB2
             string filterText = "";
             for (int i = 0; i < auswahl.Length; i++)
             {
-                if (auswahl[i].SelectedIndex > 0) filterText += (filterText == "" ? "" : ", ") + auswahl[i].Name.Substring(8) + " = " + auswahl[i].Text;
+                if (auswahl[i].SelectedIndex > 0) filterText += (filterText == "" ? "" : ", ") + felder[i] + " = " + auswahl[i].Text;
             }
             if (filterText == "") filterText = "alle Karten";
             gruppiereVorrat(mainForm.cardList, "Filter: " + filterText, delegate(ListViewItem lvi)

@@ -1423,7 +1423,7 @@ namespace MDB2
         {
             // get help filename
             String exePath = Path.Combine(Application.StartupPath, "Data", "Hilfe.html");
-            // let windows open the file with the default application
+            // let the desktop open the file with the default application
             desktopÖffnen(exePath);
         }
 
@@ -1494,7 +1494,7 @@ namespace MDB2
         {
             // get pdf filename
             String exePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnNormal.pdf");
-            // let windows open the file with the default application
+            // let the desktop open the file with the default application
             desktopÖffnen(exePath);
         }
 
@@ -1502,7 +1502,7 @@ namespace MDB2
         {
             // get pdf filename
             String exePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnBuka.pdf");
-            // let windows open the file with the default application
+            // let the desktop open the file with the default application
             desktopÖffnen(exePath);
         }
 
@@ -1510,7 +1510,7 @@ namespace MDB2
         {
             // get pdf filename
             String exePath = Path.Combine(Application.StartupPath, "Data", "KartenFAQ.pdf");
-            // let windows open the file with the default application
+            // let the desktop open the file with the default application
             desktopÖffnen(exePath);
         }
 

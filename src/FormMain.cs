@@ -873,7 +873,6 @@ namespace MDB2
             else
             {
                 saveCurrentDeckStd();
-                deckWasChanged = false;
             }
         }
 
@@ -890,7 +889,6 @@ namespace MDB2
                 myUserSettings.bmdPath = Path.GetDirectoryName(vkCurDoc);
 
                 saveCurrentDeckStd();
-                deckWasChanged = false;
             }
         }
 
@@ -948,6 +946,7 @@ namespace MDB2
                 }
                 sw.Close();
                 fs.Close();
+                deckWasChanged = false;
             }
         }
 

@@ -79,6 +79,10 @@ namespace MDB2.Tests
             Assert.Equal(new[] { "Fehler beim Speichern: Du hast keinen Anführer ausgewählt!" },
                 Hilfen.mitAntwort(DialogResult.OK, () => speichere(form, datei("leer.bmd"))));
             Assert.False(File.Exists(datei("leer.bmd")));
+            // das Deck gilt weiter als ungespeichert: Schließen fragt noch
+            Assert.Equal(new[] { "Deck Creator verlassen?: Willst du den DeckDesigner wirklich verlassen?" },
+                Hilfen.mitAntwort(DialogResult.No, () => form.Close()));
+            Assert.True(form.Visible);
         }
 
         [Fact]

@@ -35,7 +35,8 @@ namespace MDB2
 
         public void showImage(String id)
         { 
-            // Kartenansicht anzeigen
+            // Kartenansicht anzeigen; das bisherige Bild wird danach freigegeben
+            Image altesBild = BackgroundImage;
             try
             {
                 // Any load failure falls back to blank.jpg. If that file is missing too, the
@@ -46,6 +47,7 @@ namespace MDB2
             {    
                 BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "Data", "Images", "blank.jpg"));
             } 
+            if (altesBild != null) altesBild.Dispose();
         }
 
         #region Vom Windows Form Designer generierter Code

@@ -498,6 +498,8 @@ namespace MDB2
         private void cardList_DragDrop(object sender, DragEventArgs e)
         {
             ListViewItem[] items = (ListViewItem[])(e.Data.GetData("ListViewItemData"));
+            // only cards dragged from deckList come back; a drag within cardList changes nothing
+            if (items.Length == 0 || items[0].ListView != deckList) return;
 
             // move the dragged items from deckList to cardList
             for (int i = 0; i < items.Length; i++)
@@ -537,6 +539,8 @@ namespace MDB2
         private void deckList_DragDrop(object sender, DragEventArgs e)
         {
             ListViewItem[] items = (ListViewItem[])(e.Data.GetData("ListViewItemData"));
+            // only cards dragged from cardList go in; a drag within deckList changes nothing
+            if (items.Length == 0 || items[0].ListView != cardList) return;
 
             // move selected items from list to list
             for (int i = 0; i < items.Length; i++)

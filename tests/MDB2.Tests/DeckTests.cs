@@ -73,6 +73,16 @@ namespace MDB2.Tests
             Assert.Equal(2, form.deckList.Items.Count);
             Assert.Equal(Color.Gray, Hilfen.karte(form.cardList, "Flit 02").ForeColor);
 
+            // innerhalb einer Liste gezogen ändert sich nichts, was in der anderen gewählt ist
+            Hilfen.wähle(form.cardList, "Aqua 01");
+            Hilfen.wähle(form.deckList, "Flit 01");
+            ziehe(form.deckList, form.deckList);
+            Assert.Equal(2, form.deckList.Items.Count);
+            Assert.NotEqual(Color.Gray, Hilfen.karte(form.cardList, "Aqua 01").ForeColor);
+            ziehe(form.cardList, form.cardList);
+            Assert.Equal(2, form.deckList.Items.Count);
+            Assert.Equal(Color.Gray, Hilfen.karte(form.cardList, "Flit 01").ForeColor);
+
             Hilfen.wähle(form.deckList, "Flit 02");
             ziehe(form.deckList, form.cardList);
             Assert.Single(form.deckList.Items);

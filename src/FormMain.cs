@@ -57,21 +57,19 @@ namespace MDB2
             myUserSettings.tryToLoadSettings();
 
             //read card data from database
-            OleDbConnection oleDbConnection1 = null;
-            OleDbDataReader reader = null;
             // The Jet 4.0 OLE DB provider exists only for 32-bit processes, so the program must
             // run as 32-bit to open the database.
             String provider = "Provider=Microsoft.Jet.OLEDB.4.0; User Id=Admin; Password=; Data Source=";
             String dataFile = Application.StartupPath + "\\Data\\BlueMoon.mdb";
             String connectionString = provider + dataFile;
-            oleDbConnection1 = new OleDbConnection(connectionString);
+            OleDbConnection oleDbConnection1 = new OleDbConnection(connectionString);
             // The same connection and command are reused for all three tables. Each reader is
             // closed before the next ExecuteReader, since one connection cannot serve two open
             // readers.
             oleDbConnection1.Open();
             OleDbCommand cmd = oleDbConnection1.CreateCommand();
             cmd.CommandText = "SELECT * FROM Karten";
-            reader = cmd.ExecuteReader();
+            OleDbDataReader reader = cmd.ExecuteReader();
             while (reader.Read())
             {
                 // fill the vorratList
@@ -81,15 +79,15 @@ namespace MDB2
                 stringArray[2] = reader.GetString(4);
                 // These flags put the matching strength in brackets. With fire 3 flagged and earth
                 // 2 the text is "[3] / 2". If both values are empty the text is "-".
-                bool ektf = (bool)reader.GetValue(7);
-                bool ekft = (bool)reader.GetValue(8);
+                bool feuerInKlammern = (bool)reader.GetValue(7);
+                bool erdeInKlammern = (bool)reader.GetValue(8);
                 // Empty raw strengths are skipped when the deck totals are summed, so cards
                 // without strength add nothing.
                 if (reader.GetValue(5).ToString() != "" || reader.GetValue(6).ToString() != "")
                 {
-                    if (ektf) stringArray[3] = "[" + reader.GetValue(5).ToString() + "] / ";
+                    if (feuerInKlammern) stringArray[3] = "[" + reader.GetValue(5).ToString() + "] / ";
                     else stringArray[3] = reader.GetValue(5).ToString() + " / ";
-                    if (ekft) stringArray[3] += "[" + reader.GetValue(6).ToString() + "]";
+                    if (erdeInKlammern) stringArray[3] += "[" + reader.GetValue(6).ToString() + "]";
                     else stringArray[3] += reader.GetValue(6).ToString();
                 }
                 else
@@ -99,21 +97,21 @@ namespace MDB2
                 stringArray[10] = reader.GetValue(5).ToString();
                 stringArray[11] = reader.GetValue(6).ToString();
                 stringArray[4] = reader.GetValue(10).ToString();
-                bool freeForm = (bool)reader.GetValue(11);
-                bool stopPair = (bool)reader.GetValue(15);
-                bool singlePair = (bool)reader.GetValue(12);
-                bool protectionPair = (bool)reader.GetValue(13);
-                bool bringBackPair = (bool)reader.GetValue(14);
-                bool replacePair = (bool)reader.GetValue(16);
+                bool symbolFrei = (bool)reader.GetValue(11);
+                bool symbolStopp = (bool)reader.GetValue(15);
+                bool symbolPaar = (bool)reader.GetValue(12);
+                bool symbolGeschützt = (bool)reader.GetValue(13);
+                bool symbolWiederaufnahme = (bool)reader.GetValue(14);
+                bool symbolErsetzen = (bool)reader.GetValue(16);
                 // Every symbol keeps a trailing ", ", for example "frei, paar, ". A card without
                 // symbols gets an empty text.
                 stringArray[5] = "";
-                if (freeForm) stringArray[5] += "frei, ";
-                if (stopPair) stringArray[5] += "stopp, ";
-                if (singlePair) stringArray[5] += "paar, ";
-                if (protectionPair) stringArray[5] += "geschützt, ";
-                if (bringBackPair) stringArray[5] += "wiederaufn., ";
-                if (replacePair) stringArray[5] += "ersetzen, ";
+                if (symbolFrei) stringArray[5] += "frei, ";
+                if (symbolStopp) stringArray[5] += "stopp, ";
+                if (symbolPaar) stringArray[5] += "paar, ";
+                if (symbolGeschützt) stringArray[5] += "geschützt, ";
+                if (symbolWiederaufnahme) stringArray[5] += "wiederaufn., ";
+                if (symbolErsetzen) stringArray[5] += "ersetzen, ";
                 stringArray[6] = reader.GetString(17);
                 stringArray[7] = reader.GetString(3);
                 stringArray[8] = reader.GetString(1);
@@ -142,20 +140,19 @@ namespace MDB2
                 buffer[3] = reader.GetString(3);
                 buffer[4] = reader.GetValue(4).ToString();
                 buffer[5] = reader.GetValue(5).ToString();
-                string[] distributions = buffer;
+                string[] columns = buffer;
                 buffer = new string[8];
-                buffer[0] = distributions[0];
+                buffer[0] = columns[0];
                 buffer[1] = " (";
-                buffer[2] = distributions[2];
+                buffer[2] = columns[2];
                 buffer[3] = ": ";
-                buffer[4] = distributions[4];
+                buffer[4] = columns[4];
                 buffer[5] = " Karten, ";
-                buffer[6] = distributions[5];
+                buffer[6] = columns[5];
                 buffer[7] = " Monde)";
                 // The leader entry reads like "<col0> (<col2>: <cards> Karten, <moons> Monde)".
                 // The combo box sorts these texts.
-                string teststring = buffer[0] + buffer[1] + buffer[2] + buffer[3] + buffer[4] + buffer[5] + buffer[6] + buffer[7];
-                Anführer.Items.Add(teststring);
+                Anführer.Items.Add(buffer[0] + buffer[1] + buffer[2] + buffer[3] + buffer[4] + buffer[5] + buffer[6] + buffer[7]);
             }
             reader.Close();
 
@@ -170,17 +167,16 @@ namespace MDB2
                 buffer[2] = reader.GetString(2);
                 buffer[3] = reader.GetValue(3).ToString();
                 buffer[4] = reader.GetValue(4).ToString();
-                string[] distributions = buffer;
+                string[] columns = buffer;
                 buffer = new string[6];
-                buffer[0] = distributions[0];
+                buffer[0] = columns[0];
                 buffer[1] = " (+";
-                buffer[2] = distributions[3];
+                buffer[2] = columns[3];
                 buffer[3] = " Karten, +";
-                buffer[4] = distributions[4];
+                buffer[4] = columns[4];
                 buffer[5] = " Monde)";
                 // The inquisitor entry reads like "<name> (+5 Karten, +5 Monde)".
-                string teststring = buffer[0] + buffer[1] + buffer[2] + buffer[3] + buffer[4] + buffer[5];
-                Inquisitor.Items.Add(teststring);
+                Inquisitor.Items.Add(buffer[0] + buffer[1] + buffer[2] + buffer[3] + buffer[4] + buffer[5]);
             }
             reader.Close();
 

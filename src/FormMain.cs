@@ -1695,75 +1695,69 @@ namespace MDB2
             if (lv == cardList) groupCriterium = vkGroupCriteriumCards;
             if (lv == deckList) groupCriterium = vkGroupCriteriumDeck;
 
-            ListViewGroup lg;
-            string temptx;
-            int tempcount;
-            bool hstf;
+            string groupKey;
+            int spaceIndex;
+            bool gangFound;
             if (groupCriterium == "type")
             {
-                foreach (ListViewGroup lgh in lv.Groups)
+                foreach (ListViewGroup lg in lv.Groups)
                 {
-                    lg = (ListViewGroup)lgh;
                     // Groups are matched on the header text before the first space. So "0 Monde"
                     // matches moon value "0", "A - Völkerset ..." matches set "A", and a card-list
                     // header keeps matching after its count suffix.
-                    tempcount = lg.Header.IndexOf(" ");
-                    if (tempcount != -1) temptx = lg.Header.Substring(0, lg.Header.IndexOf(" "));
-                    else temptx = lg.Header;
-                    if (i.SubItems[2].Text == temptx) i.Group = lg;
+                    spaceIndex = lg.Header.IndexOf(" ");
+                    if (spaceIndex != -1) groupKey = lg.Header.Substring(0, spaceIndex);
+                    else groupKey = lg.Header;
+                    if (i.SubItems[2].Text == groupKey) i.Group = lg;
                 }
             }
             else if (groupCriterium == "set")
             {
-                foreach (ListViewGroup lgh in lv.Groups)
+                foreach (ListViewGroup lg in lv.Groups)
                 {
-                    lg = (ListViewGroup)lgh;
-                    tempcount = lg.Header.IndexOf(" ");
-                    if (tempcount != -1) temptx = lg.Header.Substring(0, lg.Header.IndexOf(" "));
-                    else temptx = lg.Header;
-                    if (i.SubItems[8].Text == temptx) i.Group = lg;
+                    spaceIndex = lg.Header.IndexOf(" ");
+                    if (spaceIndex != -1) groupKey = lg.Header.Substring(0, spaceIndex);
+                    else groupKey = lg.Header;
+                    if (i.SubItems[8].Text == groupKey) i.Group = lg;
                 }
             }
             else if (groupCriterium == "fraction")
             {
-                foreach (ListViewGroup lgh in lv.Groups)
+                foreach (ListViewGroup lg in lv.Groups)
                 {
-                    lg = (ListViewGroup)lgh;
-                    tempcount = lg.Header.IndexOf(" ");
-                    if (tempcount != -1) temptx = lg.Header.Substring(0, lg.Header.IndexOf(" "));
-                    else temptx = lg.Header;
-                    if (i.SubItems[0].Text == temptx) i.Group = lg;
+                    spaceIndex = lg.Header.IndexOf(" ");
+                    if (spaceIndex != -1) groupKey = lg.Header.Substring(0, spaceIndex);
+                    else groupKey = lg.Header;
+                    if (i.SubItems[0].Text == groupKey) i.Group = lg;
                 }
             }
             else if (groupCriterium == "moon")
             {
-                foreach (ListViewGroup lgh in lv.Groups)
+                foreach (ListViewGroup lg in lv.Groups)
                 {
-                    lg = (ListViewGroup)lgh;
-                    tempcount = lg.Header.IndexOf(" ");
-                    if (tempcount != -1) temptx = lg.Header.Substring(0, lg.Header.IndexOf(" "));
-                    else temptx = lg.Header;
-                    if (i.SubItems[4].Text == temptx) i.Group = lg;
+                    spaceIndex = lg.Header.IndexOf(" ");
+                    if (spaceIndex != -1) groupKey = lg.Header.Substring(0, spaceIndex);
+                    else groupKey = lg.Header;
+                    if (i.SubItems[4].Text == groupKey) i.Group = lg;
                 }
             }
             else if (groupCriterium == "gang")
             {
-                hstf = false;
-                foreach (ListViewGroup lgh in lv.Groups)
+                gangFound = false;
+                foreach (ListViewGroup lg in lv.Groups)
                 {
-                    lg = (ListViewGroup)lgh;
-                    tempcount = lg.Header.IndexOf(" ");
-                    if (tempcount != -1) temptx = lg.Header.Substring(0, lg.Header.IndexOf(" "));
-                    else temptx = lg.Header;
-                    if (i.SubItems[6].Text == temptx)
+                    spaceIndex = lg.Header.IndexOf(" ");
+                    if (spaceIndex != -1) groupKey = lg.Header.Substring(0, spaceIndex);
+                    else groupKey = lg.Header;
+                    if (i.SubItems[6].Text == groupKey)
                     {
                         i.Group = lg;
-                        hstf = true;
+                        gangFound = true;
                     }
                 }
                 // Index 4 is "Ohne Gang" in both group lists. The gang groups must keep this
                 // order, or gangless cards land in another group.
-                if (!hstf) i.Group = lv.Groups[4]; // put items without gang within 4 gang (ohne gang)
+                if (!gangFound) i.Group = lv.Groups[4]; // put items without gang within 4 gang (ohne gang)
             }
         }
 

@@ -373,7 +373,6 @@ namespace MDB2
                 deckList.SuspendLayout();
                 foreach (ListViewGroup vlg in deckList.Groups)
                 {
-                    string headerBuffer = vlg.Header;
                     // When counts are switched off, the same suffix is removed and the bare header
                     // is kept.
                     if (vlg.Header.EndsWith(")"))
@@ -427,16 +426,16 @@ namespace MDB2
                 diMonde.Text = myDeckStats.anzahlMondeImDeck + "/ +" + currMoonBonus;
             }
 
-            // total fire and water power per card
+            // total fire and earth power per card
             float fAvgFire;
-            float fAvgWater;
+            float fAvgEarth;
             // This guard keeps the per-card averages from dividing by zero on an empty deck.
             if (myDeckStats.anzahlKartenImDeck > 0)
             {
-                fAvgFire = (float)myDeckStats.gesamtStärkeFeuer / (float)myDeckStats.anzahlKartenImDeck;
-                fAvgWater = (float)myDeckStats.gesamtStärkeErde / (float)myDeckStats.anzahlKartenImDeck;
+                fAvgFire = (float)myDeckStats.gesamtStärkeFeuer / myDeckStats.anzahlKartenImDeck;
+                fAvgEarth = (float)myDeckStats.gesamtStärkeErde / myDeckStats.anzahlKartenImDeck;
                 diFeuer.Text = myDeckStats.gesamtStärkeFeuer + " (" + fAvgFire.ToString("N2") + ")";
-                diErde.Text = myDeckStats.gesamtStärkeErde + " (" + fAvgWater.ToString("N2") + ")";
+                diErde.Text = myDeckStats.gesamtStärkeErde + " (" + fAvgEarth.ToString("N2") + ")";
             }
             else
             {
@@ -453,13 +452,13 @@ namespace MDB2
                 // Type shares are relative to the cards in the deck. Example: 12 characters in a
                 // deck of 35 cards gives 34.3%.
                 int mySum = myDeckStats.anzahlKartenImDeck;
-                float fc = ((float)myDeckStats.ccCharakter / (float)mySum * 100);
-                float fu = ((float)myDeckStats.ccUnterstützung / (float)mySum * 100);
-                float fv = ((float)myDeckStats.ccVerstärkung / (float)mySum * 100);
-                float fe = ((float)myDeckStats.ccEinfluss / (float)mySum * 100);
-                float fa = ((float)myDeckStats.ccAnführeraktion / (float)mySum * 100);
-                float fi = ((float)myDeckStats.ccIntervention / (float)mySum * 100);
-                float fx = ((float)myDeckStats.ccErrungenschaft / (float)mySum * 100);
+                float fc = (float)myDeckStats.ccCharakter / mySum * 100;
+                float fu = (float)myDeckStats.ccUnterstützung / mySum * 100;
+                float fv = (float)myDeckStats.ccVerstärkung / mySum * 100;
+                float fe = (float)myDeckStats.ccEinfluss / mySum * 100;
+                float fa = (float)myDeckStats.ccAnführeraktion / mySum * 100;
+                float fi = (float)myDeckStats.ccIntervention / mySum * 100;
+                float fx = (float)myDeckStats.ccErrungenschaft / mySum * 100;
                 toolStripStatusLabel1.Text = "(Charaktere: " + fc.ToString("N1") + "%)" +
                     " , (Unterstützungen: " + fu.ToString("N1") + "%)" +
                     " , (Verstärkungen: " + fv.ToString("N1") + "%)" +
@@ -477,10 +476,10 @@ namespace MDB2
         private void deckList_ItemDrag(object sender, ItemDragEventArgs e)
         {
             ListView lview = (ListView)sender;
-            ListViewItem[] lvi = new ListViewItem[lview.SelectedItems.Count];
+            ListViewItem[] items = new ListViewItem[lview.SelectedItems.Count];
             for (int i = 0; i < lview.SelectedItems.Count; i++)
-                lvi[i] = lview.SelectedItems[i];
-            lview.DoDragDrop(new DataObject("ListViewItemData", lvi), DragDropEffects.Move);
+                items[i] = lview.SelectedItems[i];
+            lview.DoDragDrop(new DataObject("ListViewItemData", items), DragDropEffects.Move);
         }
 
         private void cardList_DragEnter(object sender, DragEventArgs e)
@@ -518,10 +517,10 @@ namespace MDB2
         private void cardList_ItemDrag(object sender, ItemDragEventArgs e)
         {
             ListView lview = (ListView)sender;
-            ListViewItem[] lvi = new ListViewItem[lview.SelectedItems.Count];
+            ListViewItem[] items = new ListViewItem[lview.SelectedItems.Count];
             for (int i = 0; i < lview.SelectedItems.Count; i++)
-                lvi[i] = lview.SelectedItems[i];
-            lview.DoDragDrop(new DataObject("ListViewItemData", lvi), DragDropEffects.Move);
+                items[i] = lview.SelectedItems[i];
+            lview.DoDragDrop(new DataObject("ListViewItemData", items), DragDropEffects.Move);
         }
 
         private void deckList_DragEnter(object sender, DragEventArgs e)
@@ -1153,20 +1152,19 @@ namespace MDB2
                 index = lineRead.IndexOf("\"");
                 lineRead = lineRead.Substring(0, index);
                 // fix abnormalities of datafile
-                string idBufferHelp = lineRead.Substring(lineRead.Length - 2);
-                string idBufferHelp2 = lineRead.Substring(lineRead.Length - 3);
-                bool isAnführer = false;
+                string lastTwo = lineRead.Substring(lineRead.Length - 2);
+                string lastThree = lineRead.Substring(lineRead.Length - 3);
+                bool twoDigitNumber = false;
                 // A numeric three-character tail means a three-digit number: "inq412" becomes "inq
                 // 412". Any other name is split before its last two characters, so "aqua00"
-                // becomes "aqua 00" and "aqua07" becomes "aqua 07". The flag is then set for every
-                // two-digit name, not only for leaders. TryParse also overwrites index, which is
-                // not used again afterwards.
-                if (int.TryParse(idBufferHelp2, out index))
-                    lineRead = lineRead.Substring(0, lineRead.Length - 3) + " " + idBufferHelp2;
+                // becomes "aqua 00" and "aqua07" becomes "aqua 07", and the flag is set. TryParse
+                // also overwrites index, which is not used again afterwards.
+                if (int.TryParse(lastThree, out index))
+                    lineRead = lineRead.Substring(0, lineRead.Length - 3) + " " + lastThree;
                 else
                 {
-                    lineRead = lineRead.Substring(0, lineRead.Length - 2) + " " + idBufferHelp;
-                    isAnführer = true;
+                    lineRead = lineRead.Substring(0, lineRead.Length - 2) + " " + lastTwo;
+                    twoDigitNumber = true;
                 }
                 // Only the first letter is upper-cased, giving IDs such as "Aqua 00" or "Inq 412".
                 // These must equal the database IDs in column 7 and the strings that
@@ -1175,11 +1173,11 @@ namespace MDB2
 
                 // Only a two-digit "00" is treated as a leader. Other two-digit numbers fall
                 // through to the card search.
-                if (isAnführer && idBufferHelp == "00")
+                if (twoDigitNumber && lastTwo == "00")
                 {
                     setNewAnführer(idString);
                 }
-                else if (!isAnführer && lineRead.StartsWith("inq"))
+                else if (!twoDigitNumber && lineRead.StartsWith("inq"))
                 {
                     setNewInquisitor(idString);
                 }
@@ -1227,11 +1225,11 @@ namespace MDB2
                     if (lineRead.StartsWith("+"))
                     {
                         // search for found faction
-                        string helper = lineRead.Substring(1, lineRead.IndexOf("#") - 1);
+                        string blockFaction = lineRead.Substring(1, lineRead.IndexOf("#") - 1);
                         // The card ID must contain a space (for example "Aqua 07"), otherwise
                         // IndexOf returns -1 and Substring throws.
-                        string helper2 = lvi.SubItems[7].Text.Substring(0, lvi.SubItems[7].Text.IndexOf(" "));
-                        if (helper != helper2)
+                        string cardFaction = lvi.SubItems[7].Text.Substring(0, lvi.SubItems[7].Text.IndexOf(" "));
+                        if (blockFaction != cardFaction)
                         {
                             // A header has the form "+<faction>#<count>". For a header "+Aqua#30"
                             // the loop reads 31 lines and then continues without another read.
@@ -1247,9 +1245,9 @@ namespace MDB2
                             // faction block. For "Aqua 07" that is 7, so the loop reads 8 lines
                             // and lands on the eighth line below the faction header. Number 00
                             // would be the first line after the header.
-                            string strID = lvi.SubItems[7].Text.Substring(lvi.SubItems[7].Text.Length - 2);
-                            int ID = int.Parse(strID);
-                            for (int i = 0; i < ID + 1; i++) lineRead = sr.ReadLine();
+                            string strNumber = lvi.SubItems[7].Text.Substring(lvi.SubItems[7].Text.Length - 2);
+                            int number = int.Parse(strNumber);
+                            for (int i = 0; i < number + 1; i++) lineRead = sr.ReadLine();
                             // save line information as valid cardtable information
                             sw.WriteLine("back bmback.gif");
                             sw.WriteLine(lineRead);
@@ -1421,9 +1419,9 @@ namespace MDB2
         private void hilfeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // get help filename
-            String exePath = Path.Combine(Application.StartupPath, "Data", "Hilfe.html");
+            String filePath = Path.Combine(Application.StartupPath, "Data", "Hilfe.html");
             // let the desktop open the file with the default application
-            desktopÖffnen(exePath);
+            desktopÖffnen(filePath);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -1492,25 +1490,25 @@ namespace MDB2
         private void blueMoonSpielregelnPDFToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // get pdf filename
-            String exePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnNormal.pdf");
+            String filePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnNormal.pdf");
             // let the desktop open the file with the default application
-            desktopÖffnen(exePath);
+            desktopÖffnen(filePath);
         }
 
         private void bukaInvasionSpielregelnPDFToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // get pdf filename
-            String exePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnBuka.pdf");
+            String filePath = Path.Combine(Application.StartupPath, "Data", "SpielregelnBuka.pdf");
             // let the desktop open the file with the default application
-            desktopÖffnen(exePath);
+            desktopÖffnen(filePath);
         }
 
         private void kartenFAQPDFToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // get pdf filename
-            String exePath = Path.Combine(Application.StartupPath, "Data", "KartenFAQ.pdf");
+            String filePath = Path.Combine(Application.StartupPath, "Data", "KartenFAQ.pdf");
             // let the desktop open the file with the default application
-            desktopÖffnen(exePath);
+            desktopÖffnen(filePath);
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
